@@ -17,7 +17,7 @@ namespace DevExpress.XtraPivotGrid {
             // The cast assumes contextInstance is a PivotGridFieldBase; any other context throws
             // InvalidCastException. Only the UseAggregateFunctions mode swaps in the fixed
             // category list.
-            if(((PivotGridFieldBase)(object)contextInstance).UnboundExpressionMode == UnboundExpressionMode.UseAggregateFunctions)
+            if(((PivotGridFieldBase)contextInstance).UnboundExpressionMode == UnboundExpressionMode.UseAggregateFunctions)
                 return new FunctionEditorCategory[] { FunctionEditorCategory.Aggregate, FunctionEditorCategory.DateTime, FunctionEditorCategory.Logical, FunctionEditorCategory.Math, FunctionEditorCategory.String };
             // Every other mode keeps the base class's default categories.
             return base.GetFunctionsTypeNames();
